@@ -1,0 +1,7 @@
+namespace XNAQ3Lib.MD5
+{
+    public class MD5Triangle
+    {
+        public int[] Indices;
+    }
+}
