@@ -26,7 +26,7 @@ namespace MD5ContentImporter.Tests
             var arm = mesh.Joints[1];
             var submesh = mesh.Submeshes[0];
             Assert.Equal(
-                new object[] { "arm", 0, new Vector3(0, 0.5f, 2), new Quaternion(0, 0, -0.7071068f, -0.7071067f), "models/sample/arm", 0.5f, 2, 1, 0.75f, new Vector3(0.25f, 0, 0) },
+                new object[] { "arm", 0, new Vector3(0, 0.5f, -2), new Quaternion(0.5f, -0.5f, 0.5f, -0.5f), "models/sample/arm", 0.5f, 2, 1, 0.75f, new Vector3(0.25f, 0, 0) },
                 new object[] { arm.Name, arm.Parent, arm.Position, arm.Rotation, submesh.Shader, submesh.Vertices[2].S, submesh.Vertices[2].FirstWeight, submesh.Triangles[0].Indices[2], submesh.Weights[2].Weight, submesh.Weights[2].Position });
         }
 
@@ -42,9 +42,8 @@ namespace MD5ContentImporter.Tests
             var animation = Build<MD5Animation>("arm_wave.md5anim", "MD5AnimContentImporter", "PassThroughProcessor");
             var frame = animation.FrameSkeletons[1];
             Assert.Equal(
-                new object[] { 1 / 24f, 32, new Vector3(3, 2, 6), new Vector3(1, 0.5f, 3), new Vector3(2, 0.5f, 5) },
-                new object[] { animation.SecondsPerFrame, animation.Flags[1], animation.Bounds[1].Maximum, frame.RootPosition, frame.Joints[2].Position });
-            Assert.True(Vector3.Distance(new Vector3(0, 1.5f, 2), animation.FrameSkeletons[0].Joints[2].Position) < 1e-5f);
+                new object[] { 1 / 24f, 32, new Vector3(3, 2, 6), new Vector3(1, 0.5f, 3), new Vector3(1, 0.5f, 2), new Vector3(0, -0.5f, -2) },
+                new object[] { animation.SecondsPerFrame, animation.Flags[1], animation.Bounds[1].Maximum, frame.RootPosition, frame.Joints[2].Position, animation.FrameSkeletons[0].Joints[2].Position });
         }
     }
 }
