@@ -1,6 +1,6 @@
 namespace MD5ContentImporter
 {
-    using Microsoft.Xna.Framework;
+    using Microsoft.Xna.Framework.Content.Pipeline;
     using Microsoft.Xna.Framework.Content.Pipeline.Serialization.Compiler;
     using XNAQ3Lib.MD5;
     using XNAQ3Lib.MD5.ContentReaders;
