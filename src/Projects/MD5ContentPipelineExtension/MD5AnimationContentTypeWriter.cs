@@ -1,6 +1,5 @@
 namespace MD5ContentImporter
 {
-    using System;
     using Microsoft.Xna.Framework.Content.Pipeline;
     using Microsoft.Xna.Framework.Content.Pipeline.Serialization.Compiler;
     using XNAQ3Lib.MD5;
@@ -14,7 +13,7 @@ namespace MD5ContentImporter
             output.Write(value.SecondsPerFrame);
             output.WriteObject<MD5FrameSkeleton[]>(value.FrameSkeletons);
             output.WriteObject<MD5Bounds[]>(value.Bounds);
-            output.WriteObject<Int32[]>(value.Flags);
+            output.WriteObject<int[]>(value.Flags);
         }
 
         public override string GetRuntimeReader(TargetPlatform targetPlatform)
